@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace BRALEMEX
+{
+    public class MFC : Form
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WPF1
+{
+    public class MainWindow : Window
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BRALEMEX
+{
+    static class Utility
+    {
+    }
+}
