@@ -24,7 +24,7 @@ namespace BRALEMEX
             _Login = new Thread(() => {
                 var app = new App();
                 app.InitializeComponent();
-                app.Run();
+                app.Run(app.MainWindow);
             });
             // WPF windows need an STA thread, and the apartment state must be set before Start.
             _Login.SetApartmentState(ApartmentState.STA);
