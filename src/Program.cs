@@ -28,6 +28,7 @@ namespace BRALEMEX
             });
             // WPF windows need an STA thread, and the apartment state must be set before Start.
             _Login.SetApartmentState(ApartmentState.STA);
+            _Login.IsBackground = true;
             _Login.Start();
             
             System.Windows.Forms.Application.EnableVisualStyles();
